@@ -25,7 +25,7 @@ public class ModuleExtensionConfigurationDictionary : ConcurrentDictionary<strin
     public ModuleExtensionConfigurationDictionary ConfigureModule<T>(string moduleName, Action<T> configureAction)
         where T : ModuleExtensionConfiguration, new()
     {
-        configureAction((T)GetOrAdd(moduleName, new T()));
+        configureAction((T)GetOrAdd(moduleName, _ => new T()));
         return this;
     }
 }
